@@ -626,7 +626,7 @@ namespace korad
 
             Rectangle canvasRectangle = new Rectangle(0, 0, lab.Width, lab.Height);
 
-            using (Brush b = new System.Drawing.Drawing2D.LinearGradientBrush(canvasRectangle, kolory.szary_jasny, kolory.transparent, 0))
+            using (Brush b = new System.Drawing.Drawing2D.LinearGradientBrush(canvasRectangle, kolory.szary_jasny, kolory.transparent, 0f))
             {
                 g.FillRectangle(b, canvasRectangle);
                 TextRenderer.DrawText(g, lab.Tag.ToString(), z_fonty.f_50, lab.ClientRectangle, kolory.szary_tlo, TextFormatFlags.VerticalCenter);

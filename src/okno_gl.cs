@@ -302,8 +302,8 @@ namespace korad
             // 
             this.presety_combobox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.presety_combobox.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.presety_combobox.DataSource = this.dane;
-            this.presety_combobox.DisplayMember = "presety.tekst";
+            this.presety_combobox.DataSource = this.presety;
+            this.presety_combobox.DisplayMember = "tekst";
             this.presety_combobox.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.presety_combobox.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(224)))), ((int)(((byte)(224)))));
             this.presety_combobox.FormattingEnabled = true;
@@ -313,7 +313,7 @@ namespace korad
             this.presety_combobox.Size = new System.Drawing.Size(547, 21);
             this.presety_combobox.TabIndex = 12;
             this.presety_combobox.TabStop = false;
-            this.presety_combobox.ValueMember = "presety.id";
+            this.presety_combobox.ValueMember = "id";
             this.presety_combobox.SelectionChangeCommitted += new System.EventHandler(this.pamiec_wybrany);
             // 
             // dane
@@ -1832,7 +1832,6 @@ namespace korad
             // ust_fps
             // 
             this.ust_fps.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.ust_fps.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.dane, "ustawienia.fps", true));
             this.ust_fps.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ust_fps.Location = new System.Drawing.Point(268, 388);
             this.ust_fps.Maximum = new decimal(new int[] {
@@ -1922,6 +1921,7 @@ namespace korad
             this.Load += new System.EventHandler(this.okno_gl_load);
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.okno_glowne_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.dane)).EndInit();
+            this.ust_fps.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.dane, "ustawienia.fps", true));
             ((System.ComponentModel.ISupportInitialize)(this.ustawienia)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.presety)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.k1_a_set_input)).EndInit();
