@@ -584,11 +584,12 @@ namespace korad
                           "ISET1:" + wynik[0].Field<double>("ch1_a").ToString("0.0", CultureInfo.CreateSpecificCulture("en-US")) + "\n" +
                           "VSET2:" + wynik[0].Field<double>("ch2_v").ToString("0.0", CultureInfo.CreateSpecificCulture("en-US")) + "\n" +
                           "ISET2:" + wynik[0].Field<double>("ch2_a").ToString("0.0", CultureInfo.CreateSpecificCulture("en-US")) + "\n"+
-                          "VSET3:" + Convert.ToDouble(wynik[0].Field<string>("ch3_v")).ToString("0.0", CultureInfo.CreateSpecificCulture("en-US")) + "\n"
+                          "VSET3:" + Convert.ToDouble(wynik[0].Field<string>("ch3_v"), CultureInfo.CreateSpecificCulture("pl-PL")).ToString("0.0", CultureInfo.CreateSpecificCulture("en-US")) + "\n"
 
                     ).Item1)
             {
                 dane.Tables["ustawienia"].Rows[0].SetField<int>("last_preset",id);
+                zasilacz.odczytaj_konfig();
             }
             ActiveControl = null;
         }
