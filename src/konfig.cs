@@ -20,7 +20,11 @@ namespace korad
         {
             if (File.Exists(plik))
             {
+                // Loading with notifications held lets the bound grid and combo take all the rows
+                // at once; row by row, Mono's grid starts a new row of its own between two rows.
+                foreach (DataTable t in dane.Tables) { t.BeginLoadData(); }
                 dane.ReadXml(plik, XmlReadMode.IgnoreSchema);
+                foreach (DataTable t in dane.Tables) { t.EndLoadData(); }
             }
             DataTable ustawienia = dane.Tables["ustawienia"];
             if (ustawienia.Rows.Count == 0)

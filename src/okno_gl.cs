@@ -1360,6 +1360,7 @@ namespace korad
             this.konfig_panel.Padding = new System.Windows.Forms.Padding(10, 40, 10, 10);
             this.konfig_panel.Size = new System.Drawing.Size(1134, 661);
             this.konfig_panel.TabIndex = 18;
+            this.konfig_panel.Visible = false;
             // 
             // tableLayoutPanel13
             // 
