@@ -13,12 +13,8 @@ namespace korad.tests
         [Fact]
         public void preset_wybrany_trafia_do_urzadzenia()
         {
-            using (var t = new okno_test())
+            using (var t = okno_test.polaczone_okno())
             {
-                t.zapisz_ustawienia();
-                t.start_standin();
-                t.start_okna();
-                Assert.True(okno_test.czekaj(() => zasilacz.polaczony));
                 var combo = t.pole<ComboBox>("presety_combobox");
 
                 // A preset added to the grid's table appears in the presets combo.

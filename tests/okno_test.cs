@@ -85,6 +85,27 @@ namespace korad.tests
             pompuj(300);
         }
 
+        /// <summary>
+        /// The stand-in and the window connected to it over LAN.
+        /// </summary>
+        public static okno_test polaczone_okno()
+        {
+            var t = new okno_test();
+            try
+            {
+                t.zapisz_ustawienia();
+                t.start_standin();
+                t.start_okna();
+                Assert.True(czekaj(() => t.pole<Label>("info_label").Text.StartsWith("Connected")), t.pole<Label>("info_label").Text);
+                return t;
+            }
+            catch
+            {
+                t.Dispose();
+                throw;
+            }
+        }
+
         public static void pompuj(int ms)
         {
             var stoper = Stopwatch.StartNew();

@@ -33,12 +33,8 @@ namespace korad.tests
         [Fact]
         public void wykres_na_zywo_i_skala()
         {
-            using (var t = new okno_test())
+            using (var t = okno_test.polaczone_okno())
             {
-                t.zapisz_ustawienia();
-                t.start_standin();
-                t.start_okna();
-                Assert.True(okno_test.czekaj(() => zasilacz.polaczony));
                 var panel = t.pole<okno_gl.z_panel>("wykres_k1_panel");
 
                 // 12 V on the 10 ohm load: CV at 1.2 A.

@@ -8,16 +8,6 @@ namespace korad.tests
     /// </summary>
     public class zasilacz_test
     {
-        static okno_test polaczone_okno()
-        {
-            var t = new okno_test();
-            t.zapisz_ustawienia();
-            t.start_standin();
-            t.start_okna();
-            Assert.True(okno_test.czekaj(() => t.pole<Label>("info_label").Text.StartsWith("Connected")), t.pole<Label>("info_label").Text);
-            return t;
-        }
-
         static bool status(int bit)
         {
             return (okno_test.zapytaj_urzadzenie("STATUS?")[0] & bit) != 0;
@@ -26,7 +16,7 @@ namespace korad.tests
         [Fact]
         public void polaczenie_lan_model_i_mac()
         {
-            using (var t = polaczone_okno())
+            using (var t = okno_test.polaczone_okno())
             {
                 Assert.Equal("Connected: STANDIN PSU V1.0", t.pole<Label>("info_label").Text);
                 Assert.True(okno_test.czekaj(() => t.pole<TextBox>("ust_mac").Text == "02-00-7F-00-00-02"));
@@ -66,7 +56,7 @@ namespace korad.tests
         [Fact]
         public void ponowne_polaczenie()
         {
-            using (var t = polaczone_okno())
+            using (var t = okno_test.polaczone_okno())
             {
                 t.stop_standin();
                 Assert.True(okno_test.czekaj(() => t.pole<Label>("info_label").Text == "Not connected", 8000));
@@ -78,7 +68,7 @@ namespace korad.tests
         [Fact]
         public void odczyt_na_zywo_cv_i_cc()
         {
-            using (var t = polaczone_okno())
+            using (var t = okno_test.polaczone_okno())
             {
                 // 5 V on the stand-in's 10 ohm load takes 0.5 A: within 1 A it is CV.
                 okno_test.zapytaj_urzadzenie("VSET1:5.00\nISET1:1.000\nOUT1:1\n*IDN?");
@@ -102,7 +92,7 @@ namespace korad.tests
         [Fact]
         public void ustawienie_v_i_a_enter_kolko_i_skroty()
         {
-            using (var t = polaczone_okno())
+            using (var t = okno_test.polaczone_okno())
             {
                 var v = t.pole<NumericUpDown>("k1_v_set_input");
                 var a = t.pole<NumericUpDown>("k2_a_set_input");
@@ -130,7 +120,7 @@ namespace korad.tests
         [Fact]
         public void kanal3_przyciski()
         {
-            using (var t = polaczone_okno())
+            using (var t = okno_test.polaczone_okno())
             {
                 t.pole<Button>("k3_v_set_50_buton").PerformClick();
                 Assert.Equal("05.00", okno_test.zapytaj_urzadzenie("VSET3?"));
@@ -144,7 +134,7 @@ namespace korad.tests
         [Fact]
         public void wyjscia_ch1_ch2_oba()
         {
-            using (var t = polaczone_okno())
+            using (var t = okno_test.polaczone_okno())
             {
                 t.pole<Button>("k1_wlacz_buton").PerformClick();
                 Assert.True(status(0x40));
@@ -168,7 +158,7 @@ namespace korad.tests
         [Fact]
         public void szeregowy_i_rownolegly()
         {
-            using (var t = polaczone_okno())
+            using (var t = okno_test.polaczone_okno())
             {
                 var v2 = t.pole<NumericUpDown>("k2_v_set_input");
                 var a2 = t.pole<NumericUpDown>("k2_a_set_input");
