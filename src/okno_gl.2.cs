@@ -561,7 +561,7 @@ namespace korad
 
         /// <summary>
         /// Applies the selected preset: outputs off, then all five set values in one write.
-        /// last_preset is stored only if both writes succeed.
+        /// last_preset is stored, and the set values read back, only if both writes succeed.
         /// </summary>
         public void pamiec_wybrany(Object sender = null, EventArgs e = null)
         {

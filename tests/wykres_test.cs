@@ -60,6 +60,15 @@ namespace korad.tests
                 Assert.Equal(5.1, okno_gl.wykres[1].skala_max_a);
                 Assert.Equal(1, okno_gl.wykres[1].dokladnosc);
 
+                // A resize rebuilds the graph for the panel's new height.
+                int wysokosc = panel.Height;
+                t.okno.Size = new Size(1200, 800);
+                Assert.True(okno_test.czekaj(() => panel.Height != wysokosc));
+                okno_test.pompuj(300);
+                bmp = obraz(panel);
+                Assert.Equal(t.okno.kolory.szary_tlo.ToArgb(), bmp.GetPixel(bmp.Width / 2, bmp.Height - 3).ToArgb());
+                Assert.True(linia_na_wysokosci(bmp, 12, 31, t.okno.kolory.niebieski));
+
                 // The output off and at 0 V stops the graph.
                 okno_test.zapytaj_urzadzenie("OUT1:0\n*IDN?");
                 Assert.True(okno_test.czekaj(() => !okno_gl.wykres[1].timer_wykres.Enabled));
