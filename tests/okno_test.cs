@@ -37,7 +37,7 @@ namespace korad.tests
         /// <summary>
         /// Settings file with LAN to the stand-in (or the given link) and one preset.
         /// </summary>
-        public void zapisz_ustawienia(string con_type = "LAN", string com_port = "", string preset_ch3 = "3,3")
+        public void zapisz_ustawienia(string con_type = "LAN", string com_port = "")
         {
             Directory.CreateDirectory(folder);
             konfig.plik = Path.Combine(folder, "ustawienia.xml");
@@ -46,7 +46,7 @@ namespace korad.tests
                 "<ip>" + ip + "</ip><submask /><gateway /><boud>115200</boud><port>" + port + "</port>" +
                 "<last_preset>7</last_preset><fps>25</fps></ustawienia>" +
                 "<presety><name>Logic</name><ch1_v>5</ch1_v><ch1_a>1</ch1_a><ch2_v>12</ch2_v><ch2_a>0.5</ch2_a>" +
-                "<ch3_v>" + preset_ch3 + "</ch3_v><id>7</id></presety></dane>");
+                "<ch3_v>3,3</ch3_v><id>7</id></presety></dane>");
         }
 
         public void start_standin()
