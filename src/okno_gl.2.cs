@@ -664,7 +664,7 @@ namespace korad
             {
                 if (MessageBox.Show("Delete preset: " + tekst, "Confirm delete", MessageBoxButtons.YesNo).Equals(DialogResult.Yes))
                 {
-                    dataGridView1.Rows.Remove(r);
+                    ((DataRowView)r.DataBoundItem).Delete();
                 }
             }
         }
