@@ -70,11 +70,15 @@ namespace korad
             bool blad = false;
             byte[] odebrane_bajty = null;
             List<byte> buforowanie = new List<byte>();
+            IPEndPoint nadawca = new IPEndPoint(IPAddress.Any, 0);
 
             lock (lock_sync)
             {
                 try
                 {
+                    // A reply that came after an earlier exchange timed out is dropped, so it is
+                    // not read as the reply to this command.
+                    while (udp_klient.Available > 0) { udp_klient.Receive(ref nadawca); }
                     udp_klient.Send(do_wysylki, do_wysylki.Length, ip);
                     blad = true;
                 }
@@ -109,7 +113,7 @@ namespace korad
                         // is above zero gathers every datagram already queued into one array.
                         do
                         {
-                            buforowanie.AddRange(udp_klient.Receive(ref ip));
+                            buforowanie.AddRange(udp_klient.Receive(ref nadawca));
                         } while (udp_klient.Available > 0);
 
                         odebrane_bajty = buforowanie.ToArray();

@@ -1,3 +1,7 @@
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -36,6 +40,31 @@ namespace korad.tests
                 okno_test.pompuj(1500);
                 Assert.False(zasilacz.polaczony);
                 Assert.Equal("Not connected", t.pole<Label>("info_label").Text);
+            }
+        }
+
+        /// <summary>
+        /// A reply that comes after its exchange timed out is not taken as the next command's reply.
+        /// </summary>
+        [Fact]
+        public void spozniona_odpowiedz()
+        {
+            using (var urzadzenie = new UdpClient(new IPEndPoint(IPAddress.Parse("127.0.0.3"), 18192)))
+            {
+                urzadzenie.Client.ReceiveTimeout = 3000;
+                var program = new IPEndPoint(IPAddress.Any, 0);
+                Assert.True(z_udp.inicjalizacja("127.0.0.3", 18192));
+                Assert.False(z_udp.wyslij_odbierz(Encoding.ASCII.GetBytes("VSET1?\n"), 5).status);
+                urzadzenie.Receive(ref program);
+                urzadzenie.Send(Encoding.ASCII.GetBytes("01.00"), 5, program);
+                Thread.Sleep(100);
+
+                var odpowiedz = new Thread(() => { urzadzenie.Receive(ref program); urzadzenie.Send(Encoding.ASCII.GetBytes("02.00"), 5, program); });
+                odpowiedz.Start();
+                var wynik = z_udp.wyslij_odbierz(Encoding.ASCII.GetBytes("VSET2?\n"), 5);
+                odpowiedz.Join();
+                Assert.True(wynik.status);
+                Assert.Equal("02.00", Encoding.ASCII.GetString(wynik.bajty));
             }
         }
 
