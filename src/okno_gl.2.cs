@@ -374,7 +374,11 @@ namespace korad
                 // The old buffer is disposed before being replaced, since a new one is allocated
                 // on every call, including each resize.
                 wykres_k1_panel.bufor?.Dispose();
-                wykres_k1_panel.bufor = BufferedGraphicsManager.Current.Allocate(Graphics.FromImage(new Bitmap(tw, th)), wykres_k1_panel.ClientRectangle);
+                using (Bitmap tlo = new Bitmap(tw, th))
+                using (Graphics g = Graphics.FromImage(tlo))
+                {
+                    wykres_k1_panel.bufor = BufferedGraphicsManager.Current.Allocate(g, wykres_k1_panel.ClientRectangle);
+                }
                 wykres_k1_panel.bufor.Graphics.Clear(kolory.szary_tlo);
                 wykres_k1_panel.bufor.Graphics.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
                 wykres_k1_panel.bufor.Graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
@@ -568,22 +572,24 @@ namespace korad
 
             int id = Convert.ToInt32(presety_combobox.SelectedValue);
 
-            // With no presets there is nothing to send, and wynik[0] below would be missing.
+            // With no presets, or none with the selected id, there is nothing to send, and
+            // wynik[0] below would be missing.
             if (presety.Rows.Count < 1) { return; }
             DataRow[] wynik = presety.Select("id=" + id.ToString());
+            if (wynik.Length < 1) { return; }
 
             // Both outputs switch off before new values are loaded, so a preset never lands on a
             // live output.
             if (!zasilacz.wyslij_odbierz(send: "OUT12:0\n").Item1) { return; }
-            // Preset values are sent with one decimal place, so a stored 0.125 A goes out as
-            // ISET1:0.1.
+            // Voltages go out to 0.01 V and currents to 0.001 A, as from the inputs; channel 3 has
+            // one decimal place.
             if (zasilacz.wyslij_odbierz(
 
                     send: ""+
-                          "VSET1:" + wynik[0].Field<double>("ch1_v").ToString("0.0", CultureInfo.CreateSpecificCulture("en-US")) + "\n" +
-                          "ISET1:" + wynik[0].Field<double>("ch1_a").ToString("0.0", CultureInfo.CreateSpecificCulture("en-US")) + "\n" +
-                          "VSET2:" + wynik[0].Field<double>("ch2_v").ToString("0.0", CultureInfo.CreateSpecificCulture("en-US")) + "\n" +
-                          "ISET2:" + wynik[0].Field<double>("ch2_a").ToString("0.0", CultureInfo.CreateSpecificCulture("en-US")) + "\n"+
+                          "VSET1:" + wynik[0].Field<double>("ch1_v").ToString("0.00", CultureInfo.CreateSpecificCulture("en-US")) + "\n" +
+                          "ISET1:" + wynik[0].Field<double>("ch1_a").ToString("0.000", CultureInfo.CreateSpecificCulture("en-US")) + "\n" +
+                          "VSET2:" + wynik[0].Field<double>("ch2_v").ToString("0.00", CultureInfo.CreateSpecificCulture("en-US")) + "\n" +
+                          "ISET2:" + wynik[0].Field<double>("ch2_a").ToString("0.000", CultureInfo.CreateSpecificCulture("en-US")) + "\n"+
                           "VSET3:" + Convert.ToDouble(wynik[0].Field<string>("ch3_v"), CultureInfo.CreateSpecificCulture("pl-PL")).ToString("0.0", CultureInfo.CreateSpecificCulture("en-US")) + "\n"
 
                     ).Item1)
@@ -720,6 +726,7 @@ namespace korad
             {
                 MessageBox.Show("Enter correct value...", "Error", MessageBoxButtons.OK);
                 tb.Focus();
+                e.Cancel = true;
                 return;
             }
         }
@@ -734,6 +741,7 @@ namespace korad
             {
                 MessageBox.Show("Enter correct value...", "Error", MessageBoxButtons.OK);
                 tb.Focus();
+                e.Cancel = true;
                 return;
             }
         }
@@ -938,8 +946,8 @@ namespace korad
             /// </summary>
             public static int interwal_20 = 50; //ms
             public static int interwal_200 = 100; //ms
-            public static bool polacz_wykonuje_sie;
-            public static bool status_wykonuje_sie;
+            public static volatile bool polacz_wykonuje_sie;
+            public static volatile bool status_wykonuje_sie;
             public static System.Diagnostics.Stopwatch stoper = new System.Diagnostics.Stopwatch();
 
             

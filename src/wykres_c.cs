@@ -48,7 +48,11 @@ namespace korad
                 int w = Math.Max(panel.Width, 1);
                 int h = Math.Max(panel.Height, 1);
                 panel.bufor?.Dispose();
-                panel.bufor = BufferedGraphicsManager.Current.Allocate(Graphics.FromImage(new Bitmap(w, h)), new Rectangle(0, 0, w, h));
+                using (Bitmap bitmapa = new Bitmap(w, h))
+                using (Graphics g = Graphics.FromImage(bitmapa))
+                {
+                    panel.bufor = BufferedGraphicsManager.Current.Allocate(g, new Rectangle(0, 0, w, h));
+                }
                 rysuj();
             }
         }

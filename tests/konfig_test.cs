@@ -18,15 +18,16 @@ namespace korad.tests
                 var combo = t.pole<ComboBox>("presety_combobox");
 
                 // A preset added to the grid's table appears in the presets combo.
-                DataRow nowy = t.okno.presety.Rows.Add("Motor", 12.0, 2.0, 24.0, 3.0, "5,0");
+                DataRow nowy = t.okno.presety.Rows.Add("Motor", 12.35, 2.125, 24.0, 3.0, "5,0");
                 Assert.Equal(2, combo.Items.Count);
 
                 okno_test.zapytaj_urzadzenie("OUT12:1\n*IDN?");
                 combo.SelectedValue = nowy["id"];
                 t.wywolaj("pamiec_wybrany", combo, System.EventArgs.Empty);
 
-                Assert.Equal("12.00", okno_test.zapytaj_urzadzenie("VSET1?"));
-                Assert.Equal("2.000", okno_test.zapytaj_urzadzenie("ISET1?"));
+                // Set values keep the inputs' resolution: 12.35 V and 2.125 A.
+                Assert.Equal("12.35", okno_test.zapytaj_urzadzenie("VSET1?"));
+                Assert.Equal("2.125", okno_test.zapytaj_urzadzenie("ISET1?"));
                 Assert.Equal("24.00", okno_test.zapytaj_urzadzenie("VSET2?"));
                 Assert.Equal("3.000", okno_test.zapytaj_urzadzenie("ISET2?"));
                 Assert.Equal("05.00", okno_test.zapytaj_urzadzenie("VSET3?"));
@@ -38,6 +39,26 @@ namespace korad.tests
                 combo.SelectedValue = 7;
                 t.wywolaj("pamiec_wybrany", combo, System.EventArgs.Empty);
                 Assert.Equal("03.30", okno_test.zapytaj_urzadzenie("VSET3?"));
+            }
+        }
+
+        /// <summary>
+        /// A last preset that is no longer in the file selects none: the window starts, connects
+        /// and sends no preset.
+        /// </summary>
+        [Fact]
+        public void ostatni_preset_usuniety()
+        {
+            using (var t = new okno_test())
+            {
+                t.zapisz_ustawienia();
+                File.WriteAllText(konfig.plik, File.ReadAllText(konfig.plik).Replace("<last_preset>7", "<last_preset>9"));
+                t.start_standin();
+                t.start_okna();
+                Assert.True(okno_test.czekaj(() => t.pole<Label>("info_label").Text.StartsWith("Connected")));
+                Assert.Null(t.pole<ComboBox>("presety_combobox").SelectedValue);
+                t.wywolaj("pamiec_wybrany", null, null);
+                Assert.Equal("00.00", okno_test.zapytaj_urzadzenie("VSET2?"));
             }
         }
 
