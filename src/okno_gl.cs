@@ -2101,15 +2101,15 @@ namespace korad
         private void timer_init()
         {
 
-            // The interface timer starts at interwal_20, which is 50 ms despite the name, and
-            // after each tick copies the status timer's current interval.
-            okno_gl.timery.odswiez_itf.Interval = okno_gl.timery.interwal_20;
+            // The interface timer starts at interwal_szybki and after each tick copies the status
+            // timer's current interval.
+            okno_gl.timery.odswiez_itf.Interval = okno_gl.timery.interwal_szybki;
             okno_gl.timery.odswiez_itf.Enabled = false;
             // odswiez_itf is a Windows Forms timer, so its handler runs on the UI thread and may
             // touch controls directly.
             timery.odswiez_itf.Tick += new EventHandler(timer_odswiez_itf);
 
-            okno_gl.timery.status.Interval = okno_gl.timery.interwal_200;
+            okno_gl.timery.status.Interval = okno_gl.timery.interwal_wolny;
             okno_gl.timery.status.Enabled = false;
             // status and polacz are System.Timers timers whose Elapsed runs on a pool thread;
             // their handlers must not touch controls.
@@ -2170,22 +2170,22 @@ namespace korad
                 if(kanal1_przed != zasilacz.kanal[1].wlaczony && zasilacz.kanal[1].wlaczony && zasilacz.sp.biezacy == 0)
                 {
                     wykres[1].timer_wlacz();
-                    okno_gl.timery.status.Interval = okno_gl.timery.interwal_20;
+                    okno_gl.timery.status.Interval = okno_gl.timery.interwal_szybki;
                     
                 }
                 if (kanal2_przed != zasilacz.kanal[2].wlaczony && zasilacz.kanal[2].wlaczony)
                 {
                     wykres[2].timer_wlacz();
-                    okno_gl.timery.status.Interval = okno_gl.timery.interwal_20;
+                    okno_gl.timery.status.Interval = okno_gl.timery.interwal_szybki;
                 }
                 // Drops back to the slow rate only when both outputs are off and both measured
                 // voltages are exactly zero, so the graphs still catch the output decaying after
                 // switch-off.
                 if (!zasilacz.kanal[1].wlaczony && !zasilacz.kanal[2].wlaczony && zasilacz.kanal[1].v.biezacy == 0 && zasilacz.kanal[2].v.biezacy == 0)
                 {
-                    if (okno_gl.timery.status.Interval!=okno_gl.timery.interwal_200)
+                    if (okno_gl.timery.status.Interval!=okno_gl.timery.interwal_wolny)
                     {
-                        okno_gl.timery.status.Interval = okno_gl.timery.interwal_200;
+                        okno_gl.timery.status.Interval = okno_gl.timery.interwal_wolny;
                     }
                 }
 

@@ -942,10 +942,10 @@ namespace korad
             public static System.Timers.Timer status = new System.Timers.Timer();
             public static System.Timers.Timer polacz = new System.Timers.Timer();
             /// <summary>
-            /// Values do not match the names: interwal_20 is 50 ms and interwal_200 is 100 ms.
+            /// Poll rates: fast while an output is live or decaying, slow when both are off.
             /// </summary>
-            public static int interwal_20 = 50; //ms
-            public static int interwal_200 = 100; //ms
+            public static int interwal_szybki = 50; //ms
+            public static int interwal_wolny = 100; //ms
             public static volatile bool polacz_wykonuje_sie;
             public static volatile bool status_wykonuje_sie;
             public static System.Diagnostics.Stopwatch stoper = new System.Diagnostics.Stopwatch();

@@ -105,7 +105,7 @@ namespace korad.tests
                 Assert.Equal(t.okno.kolory.zielony, t.pole<Label>("k1_cv_label").ForeColor);
                 Assert.Equal(t.okno.kolory.szary_jasny, t.pole<Label>("k1_cc_label").ForeColor);
                 Assert.Equal(t.okno.kolory.czerwony, t.pole<Button>("k1_wlacz_buton").BackColor);
-                Assert.Equal(okno_gl.timery.interwal_20, okno_gl.timery.status.Interval);
+                Assert.Equal(okno_gl.timery.interwal_szybki, okno_gl.timery.status.Interval);
 
                 // A 0.2 A limit holds the current: CC at 2 V.
                 okno_test.zapytaj_urzadzenie("ISET1:0.200\n*IDN?");
@@ -114,7 +114,7 @@ namespace korad.tests
                 Assert.Equal(t.okno.kolory.szary_jasny, t.pole<Label>("k1_cv_label").ForeColor);
 
                 okno_test.zapytaj_urzadzenie("OUT1:0\n*IDN?");
-                Assert.True(okno_test.czekaj(() => okno_gl.timery.status.Interval == okno_gl.timery.interwal_200));
+                Assert.True(okno_test.czekaj(() => okno_gl.timery.status.Interval == okno_gl.timery.interwal_wolny));
             }
         }
 
