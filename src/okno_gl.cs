@@ -1326,14 +1326,14 @@ namespace korad
             this.menu_gora_main.Name = "menu_gora_main";
             this.menu_gora_main.Size = new System.Drawing.Size(45, 35);
             this.menu_gora_main.Text = "Main";
-            this.menu_gora_main.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
+            this.menu_gora_main.Click += new System.EventHandler(this.menu_gora_main_Click);
             // 
             // menu_gora_config
             // 
             this.menu_gora_config.Name = "menu_gora_config";
             this.menu_gora_config.Size = new System.Drawing.Size(55, 35);
             this.menu_gora_config.Text = "Config";
-            this.menu_gora_config.Click += new System.EventHandler(this.test2ToolStripMenuItem_Click);
+            this.menu_gora_config.Click += new System.EventHandler(this.menu_gora_config_Click);
             // 
             // panel3_glowny
             // 

@@ -599,7 +599,7 @@ namespace korad
             }
             ActiveControl = null;
         }
-        private void toolStripMenuItem1_Click(object sender, EventArgs e)
+        private void menu_gora_main_Click(object sender, EventArgs e)
         {
             panel3_glowny.Show();
             konfig_panel.Hide();
@@ -609,7 +609,7 @@ namespace korad
 
         }
 
-        private void test2ToolStripMenuItem_Click(object sender, EventArgs e)
+        private void menu_gora_config_Click(object sender, EventArgs e)
         {
             panel3_glowny.Hide();
             konfig_panel.Show();

@@ -69,7 +69,7 @@ namespace korad.tests
             {
                 t.zapisz_ustawienia();
                 t.start_okna();
-                t.wywolaj("test2ToolStripMenuItem_Click", null, null);
+                t.wywolaj("menu_gora_config_Click", null, null);
                 okno_test.pompuj(200);
                 var siatka = t.pole<DataGridView>("dataGridView1");
                 Assert.Equal("Logic", siatka.Rows[0].Cells[0].Value);
@@ -99,7 +99,7 @@ namespace korad.tests
                 t.start_okna();
                 Assert.False(zasilacz.polaczony);
 
-                t.wywolaj("test2ToolStripMenuItem_Click", null, null);
+                t.wywolaj("menu_gora_config_Click", null, null);
                 var port = t.pole<TextBox>("ust_port");
                 port.Focus();
                 port.Text = okno_test.port.ToString();

@@ -23,7 +23,7 @@ namespace korad.tests
                 Assert.Same(z_fonty.f_50, t.pole<Label>("k1_nazwa_label").Font);
                 Assert.Equal(t.okno.kolory.szary_tlo, t.okno.BackColor);
 
-                t.wywolaj("test2ToolStripMenuItem_Click", null, null);
+                t.wywolaj("menu_gora_config_Click", null, null);
                 var ip = t.pole<TextBox>("ust_ip");
                 ip.Focus();
                 ip.Text = "127.0.0.3";
