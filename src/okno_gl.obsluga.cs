@@ -665,8 +665,8 @@ namespace korad
                 return;
             }
             
-            // Key value 46 is Delete; the selected preset row is removed after confirmation.
-            if (Convert.ToInt32(e.KeyValue) == 46)
+            // Delete removes the selected preset row after confirmation.
+            if (e.KeyCode == Keys.Delete)
             {
                 if (MessageBox.Show("Delete preset: " + tekst, "Confirm delete", MessageBoxButtons.YesNo).Equals(DialogResult.Yes))
                 {
@@ -824,34 +824,34 @@ namespace korad
         {
             if(e.Modifiers==Keys.Control)
             {
-                switch (Convert.ToInt16(e.KeyCode))
+                switch (e.KeyCode)
                 {
 
-                    case (int)Keys.D1:
+                    case Keys.D1:
                         k1_v_set_input.Focus();
                         break;
 
-                    case (int)Keys.D2:
+                    case Keys.D2:
                         k1_a_set_input.Focus();
                         break;
 
-                    case (int)Keys.D3:
+                    case Keys.D3:
                         k2_v_set_input.Focus();
                         break;
 
-                    case (int)Keys.D4:
+                    case Keys.D4:
                         k2_a_set_input.Focus();
                         break;
 
-                    case (int)Keys.NumPad0:
+                    case Keys.NumPad0:
                         zasilacz.przelacz_kanal_oba();
                         break;
 
-                    case (int)Keys.NumPad1:
+                    case Keys.NumPad1:
                         if(zasilacz.sp.biezacy==0) { zasilacz.przelacz_kanal(1); }
                         break;
 
-                    case (int)Keys.NumPad2:
+                    case Keys.NumPad2:
                         if (zasilacz.sp.biezacy == 0) { zasilacz.przelacz_kanal(2); }
                         break;
 
@@ -864,9 +864,9 @@ namespace korad
         {
             NumericUpDown i = (NumericUpDown)sender;
 
-            // Key value 13 is Enter: sends the value at once and drops the ValueChanged hook so
-            // the change is not sent twice.
-            if (Convert.ToInt32(e.KeyValue) == 13)
+            // Enter sends the value at once and drops the ValueChanged hook so the change is not
+            // sent twice.
+            if (e.KeyCode == Keys.Enter)
             {
                 i.ValueChanged -= kanal_set_;
                 kanal_set_(sender, null);
