@@ -74,7 +74,7 @@ namespace korad
         /// </summary>
         public static (bool status, byte[] bajty) wyslij_odbierz(byte[] do_wysylki, int ile_odebrac = 0)
         {
-            bool blad = false;
+            bool status = false;
             byte[] odebrane_bajty = null;
 
             lock (lock_sync)
@@ -82,7 +82,7 @@ namespace korad
 
                 if (serial_port == null || !serial_port.IsOpen)
                 {
-                    return (blad, odebrane_bajty); 
+                    return (status, odebrane_bajty); 
                 }
 
                 // Clearing both buffers drops stale bytes from an earlier exchange so they are not
@@ -94,14 +94,14 @@ namespace korad
                 try
                 {
                     serial_port.Write(do_wysylki, 0, do_wysylki.Length);
-                    blad = true;
+                    status = true;
                 }
                 catch (Exception)
                 {
-                    blad = false;
+                    status = false;
                 }
 
-                if (blad && ile_odebrac > 0)
+                if (status && ile_odebrac > 0)
                 {
                     // The array is one byte longer than requested and only the first ile_odebrac
                     // bytes are filled, so the last element stays zero.
@@ -123,7 +123,7 @@ namespace korad
                     }
                     catch(Exception)
                     {
-                        blad = false;
+                        status = false;
                     }
                     // This read still runs after a timeout, taking whatever arrived or failing on
                     // ReadTimeout (600 ms), but the flag stays false.
@@ -133,10 +133,10 @@ namespace korad
                     }
                     catch (Exception)
                     {
-                        blad = false;
+                        status = false;
                     }
                 }
-                return (blad, odebrane_bajty);
+                return (status, odebrane_bajty);
             }
         }
 

@@ -67,7 +67,7 @@ namespace korad
         /// </summary>
         public static (bool status, byte[] bajty) wyslij_odbierz(byte[] do_wysylki, int ile_odebrac = 0)
         {
-            bool blad = false;
+            bool status = false;
             byte[] odebrane_bajty = null;
             List<byte> buforowanie = new List<byte>();
             IPEndPoint nadawca = new IPEndPoint(IPAddress.Any, 0);
@@ -80,13 +80,13 @@ namespace korad
                     // not read as the reply to this command.
                     while (udp_klient.Available > 0) { udp_klient.Receive(ref nadawca); }
                     udp_klient.Send(do_wysylki, do_wysylki.Length, ip);
-                    blad = true;
+                    status = true;
                 }
                 catch (Exception)
                 {
-                    blad = false;
+                    status = false;
                 }
-                if (blad && ile_odebrac > 0)
+                if (status && ile_odebrac > 0)
                 {
                     int licz = 0;
                     try
@@ -105,7 +105,7 @@ namespace korad
                     }
                     catch (Exception)
                     {
-                        blad = false;
+                        status = false;
                     }
                     try
                     {
@@ -120,10 +120,10 @@ namespace korad
                     }
                     catch (Exception)
                     {
-                        blad = false;
+                        status = false;
                     }
                 }
-                return (blad, odebrane_bajty);
+                return (status, odebrane_bajty);
             }
         }
     }
