@@ -735,9 +735,9 @@ namespace korad
             TextBox tb = (TextBox)sender;
             // Port field accepts empty or two to five digits; 99999 matches but is not
             // range-checked.
-            Regex ip_regex = new Regex(@"^[0-9]{2,5}$");
+            Regex port_regex = new Regex(@"^[0-9]{2,5}$");
 
-            if (!ip_regex.IsMatch(tb.Text) && tb.Text != "")
+            if (!port_regex.IsMatch(tb.Text) && tb.Text != "")
             {
                 MessageBox.Show("Enter correct value...", "Error", MessageBoxButtons.OK);
                 tb.Focus();
