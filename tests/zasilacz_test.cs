@@ -101,17 +101,16 @@ namespace korad.tests
             {
                 // 5 V on the stand-in's 10 ohm load takes 0.5 A: within 1 A it is CV.
                 okno_test.zapytaj_urzadzenie("VSET1:5.00\nISET1:1.000\nOUT1:1\n*IDN?");
-                Assert.True(okno_test.czekaj(() => t.pole<Label>("k1_a_out_label").Text == "0.500" && t.pole<Label>("k1_v_out_label").Text == "5.00"));
-                Assert.Equal(t.okno.kolory.zielony, t.pole<Label>("k1_cv_label").ForeColor);
-                Assert.Equal(t.okno.kolory.szary_jasny, t.pole<Label>("k1_cc_label").ForeColor);
-                Assert.Equal(t.okno.kolory.czerwony, t.pole<Button>("k1_wlacz_buton").BackColor);
-                Assert.Equal(okno_gl.timery.interwal_szybki, okno_gl.timery.status.Interval);
+                // The whole state is waited for at once: a refresh tick that straddles a poll
+                // shows the new readout with the colours of the poll before.
+                Assert.True(okno_test.czekaj(() => t.pole<Label>("k1_a_out_label").Text == "0.500" && t.pole<Label>("k1_v_out_label").Text == "5.00"
+                    && t.pole<Label>("k1_cv_label").ForeColor == t.okno.kolory.zielony && t.pole<Label>("k1_cc_label").ForeColor == t.okno.kolory.szary_jasny
+                    && t.pole<Button>("k1_wlacz_buton").BackColor == t.okno.kolory.czerwony && okno_gl.timery.status.Interval == okno_gl.timery.interwal_szybki));
 
                 // A 0.2 A limit holds the current: CC at 2 V.
                 okno_test.zapytaj_urzadzenie("ISET1:0.200\n*IDN?");
-                Assert.True(okno_test.czekaj(() => t.pole<Label>("k1_v_out_label").Text == "2.00"));
-                Assert.Equal(t.okno.kolory.czerwony, t.pole<Label>("k1_cc_label").ForeColor);
-                Assert.Equal(t.okno.kolory.szary_jasny, t.pole<Label>("k1_cv_label").ForeColor);
+                Assert.True(okno_test.czekaj(() => t.pole<Label>("k1_v_out_label").Text == "2.00"
+                    && t.pole<Label>("k1_cc_label").ForeColor == t.okno.kolory.czerwony && t.pole<Label>("k1_cv_label").ForeColor == t.okno.kolory.szary_jasny));
 
                 okno_test.zapytaj_urzadzenie("OUT1:0\n*IDN?");
                 Assert.True(okno_test.czekaj(() => okno_gl.timery.status.Interval == okno_gl.timery.interwal_wolny));
